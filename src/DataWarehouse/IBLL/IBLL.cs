@@ -1,0 +1,14 @@
+namespace IBLL
+{
+    public interface IClientBLL
+    {
+    }
+
+    public interface IContractBLL
+    {
+    }
+
+    public interface IEmployeeBLL
+    {
+    }
+}
